@@ -14,10 +14,11 @@ public class DEV_E350Tests
         List<string> expected = new List<string>(DeviceRelated.BasicOperation);
         expected.AddRange(DeviceRelated.CypherCommunication);
         expected.AddRange(DeviceRelated.AdvancedOperation);
-        Assert.Equal(expected, dev.CommandStrings);
+        List<string> commands = dev.CommandStrings;
+        Assert.Equal(expected, commands);
         foreach (string cmd in DeviceRelated.PictureOperation)
         {
-            Assert.DoesNotContain(cmd, dev.CommandStrings);
+            Assert.DoesNotContain(cmd, commands);
         }
     }
 }
