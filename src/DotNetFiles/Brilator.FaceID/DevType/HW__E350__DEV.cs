@@ -74,17 +74,17 @@ namespace Brilator.FaceID
 
                 cmdStrings.AddRange(DeviceRelated.BasicOperation);
 
-                if (((IHWDevType)this).CanReceivePic)
+                if (CanReceivePic)
                 {
                     cmdStrings.AddRange(DeviceRelated.PictureOperation);
                 }
 
-                if (((IHWDevType)this).CanSetPassword)
+                if (CanSetPassword)
                 {
                     cmdStrings.AddRange(DeviceRelated.CypherCommunication);
                 }
 
-                if (((IHWDevType)this).CanSupportAdvancedCmd)
+                if (CanSupportAdvancedCmd)
                 {
                     cmdStrings.AddRange(DeviceRelated.AdvancedOperation);
                 }
